@@ -6,6 +6,13 @@ public class Dex9ZAService : DexGenService
 {
   private PKHeX.Core.SAV9ZA save;
   private readonly PKHeX.Core.LanguageID[] AllLanguages;
+
+  public Dex9ZAService(PKHeX.Core.SAV9ZA save) : base(save.Personal)
+  {
+    this.save = save;
+    this.AllLanguages = System.Enum.GetValues<PKHeX.Core.LanguageID>();
+  }
+
   /// <inheritdoc /> 
   protected override DexItemForm GetDexItemForm(ushort species, bool isOwned, bool isOwnedShiny, byte form, PKHeX.Core.Gender gender)
   {

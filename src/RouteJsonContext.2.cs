@@ -10,7 +10,6 @@ using global::System.Text.Encodings.Web;
 using global::System.Text.Json;
 using global::System.Text.Json.Nodes;
 using global::System.Text.Json.Serialization;
-using global::System.Text.Json.Serialization.Converters;
 using global::Microsoft.AspNetCore.Mvc;
 
 public partial class RouteJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver

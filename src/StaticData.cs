@@ -9,7 +9,7 @@ using System.Text.Json.Serialization;
 public class StaticSpeciesData
 {
     // species => form => data
-    public Dictionary<string, Dictionary<string, StaticSpriteData>> Spritesheets { get; set; } = [];
+    public Dictionary<string, Dictionary<string, SpriteInfo>> Spritesheets { get; set; } = [];
 }
 
 // Source generation context for serialization

@@ -14,6 +14,18 @@ public class StaticSpritesheetsData(Version? remoteVersion, byte[] spritesheet)
     /// third in JSON.
     /// </summary>
     public byte[] Spritesheet { get; set; } = spritesheet;
+
+    /// <summary>
+    /// Sprite positions in the sheet, by species key and by item key.
+    /// </summary>
+    public StaticSpritesheetsData(Dictionary<string, SpriteInfo> species, Dictionary<string, SpriteInfo> items) : this(null, Array.Empty<byte>())
+    {
+        Species = species;
+        Items = items;
+    }
+
+    public Dictionary<string, SpriteInfo> Species { get; init; } = [];
+    public Dictionary<string, SpriteInfo> Items { get; init; } = [];
 }
 
 /// <summary>
@@ -53,7 +65,7 @@ public class StaticOthersData(
 /// Both maps start empty and have no setter, so callers fill them in place rather than replacing
 /// them.
 /// </summary>
-public class StaticEvolvesData
+public class StaticEvolvesData : Dictionary<ushort, StaticEvolve>
 {
     public Dictionary<string, List<string>> PreEvolutions { get; } = [];
     public Dictionary<string, List<string>> PostEvolutions { get; } = [];

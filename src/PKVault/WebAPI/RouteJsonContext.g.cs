@@ -1,5 +1,3 @@
-namespace PKVault.WebAPI;
-
 using System;
 using System.Buffers;
 using System.Buffers.Binary;
@@ -18,7 +16,7 @@ using System.Text.Json.Serialization.Metadata;
 
 public partial class RouteJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
 {
-    private void PkmVariantDTOSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.WebAPI.PkmVariantDTO value)
+    private void PkmVariantDTOSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PkmVariantDTO value)
     {
         if (value is null)
         {
@@ -42,7 +40,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         writer.WriteBoolean(PropName_CanEvolve, value.CanEvolve);
         writer.WriteBoolean(PropName_CanCreateVariant, value.CanCreateVariant);
         writer.WritePropertyName(PropName_CompatibleWithVersions);
-        global::PKVault.WebAPI.RouteJsonContext.IReadOnlyListGameVersionSerializeHandler(writer, value.CompatibleWithVersions);
+        IReadOnlyListGameVersionSerializeHandler(writer, value.CompatibleWithVersions);
         writer.WriteString(PropName_Id, value.Id);
         writer.WriteNumber(PropName_Generation, value.Generation);
         writer.WriteNumber(PropName_BoxId, value.BoxId);
@@ -70,7 +68,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         writer.WritePropertyName(PropName_Gender);
         global::System.Text.Json.JsonSerializer.Serialize(writer, value.Gender, Gender);
         writer.WritePropertyName(PropName_Types);
-        global::PKVault.WebAPI.RouteJsonContext.ListByteSerializeHandler(writer, value.Types);
+        ListByteSerializeHandler(writer, value.Types);
         writer.WritePropertyName(PropName_TeraType);
         global::System.Text.Json.JsonSerializer.Serialize(writer, value.TeraType, NullableByte);
         writer.WriteNumber(PropName_Level, value.Level);
@@ -80,13 +78,13 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         writer.WriteNumber(PropName_Friendship, value.Friendship);
         writer.WriteNumber(PropName_EggHatchCount, value.EggHatchCount);
         writer.WritePropertyName(PropName_IVs);
-        global::PKVault.WebAPI.RouteJsonContext.Int32ArraySerializeHandler(writer, value.IVs);
+        Int32ArraySerializeHandler(writer, value.IVs);
         writer.WritePropertyName(PropName_EVs);
-        global::PKVault.WebAPI.RouteJsonContext.Int32ArraySerializeHandler(writer, value.EVs);
+        Int32ArraySerializeHandler(writer, value.EVs);
         writer.WritePropertyName(PropName_Stats);
-        global::PKVault.WebAPI.RouteJsonContext.Int32ArraySerializeHandler(writer, value.Stats);
+        Int32ArraySerializeHandler(writer, value.Stats);
         writer.WritePropertyName(PropName_BaseStats);
-        global::PKVault.WebAPI.RouteJsonContext.Int32ArraySerializeHandler(writer, value.BaseStats);
+        Int32ArraySerializeHandler(writer, value.BaseStats);
         writer.WriteNumber(PropName_HiddenPowerType, value.HiddenPowerType);
         writer.WriteNumber(PropName_HiddenPowerPower, value.HiddenPowerPower);
         writer.WritePropertyName(PropName_HiddenPowerCategory);
@@ -95,9 +93,9 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         global::System.Text.Json.JsonSerializer.Serialize(writer, value.Nature, Nature);
         writer.WriteNumber(PropName_Ability, value.Ability);
         writer.WritePropertyName(PropName_Moves);
-        global::PKVault.WebAPI.RouteJsonContext.ListUInt16SerializeHandler(writer, value.Moves);
+        ListUInt16SerializeHandler(writer, value.Moves);
         writer.WritePropertyName(PropName_RelearnMoves);
-        global::PKVault.WebAPI.RouteJsonContext.ListUInt16SerializeHandler(writer, value.RelearnMoves);
+        ListUInt16SerializeHandler(writer, value.RelearnMoves);
         writer.WritePropertyName(PropName_AlphaMove);
         global::System.Text.Json.JsonSerializer.Serialize(writer, value.AlphaMove, NullableUInt16);
         writer.WriteNumber(PropName_TID, value.TID);
@@ -125,11 +123,11 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         writer.WritePropertyName(PropName_HomeTracker);
         global::System.Text.Json.JsonSerializer.Serialize(writer, value.HomeTracker, NullableUInt64);
         writer.WritePropertyName(PropName_Markings);
-        global::PKVault.WebAPI.RouteJsonContext.MarkingColorUniversalArraySerializeHandler(writer, value.Markings);
+        MarkingColorUniversalArraySerializeHandler(writer, value.Markings);
         writer.WritePropertyName(PropName_Contest);
-        global::PKVault.WebAPI.RouteJsonContext.Int32ArraySerializeHandler(writer, value.Contest);
+        Int32ArraySerializeHandler(writer, value.Contest);
         writer.WritePropertyName(PropName_Ribbons);
-        global::PKVault.WebAPI.RouteJsonContext.DictionaryStringByteSerializeHandler(writer, value.Ribbons);
+        DictionaryStringByteSerializeHandler(writer, value.Ribbons);
         writer.WriteNumber(PropName_PokerusStrain, value.PokerusStrain);
         writer.WriteNumber(PropName_PokerusDays, value.PokerusDays);
         writer.WriteBoolean(PropName_IsPokerusInfected, value.IsPokerusInfected);
@@ -175,7 +173,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         new()
         {
             Name = "Pkm",
-            ParameterType = typeof(global::PKVault.WebAPI.ImmutablePKM),
+            ParameterType = typeof(global::ImmutablePKM),
             Position = 3,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -265,7 +263,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         new()
         {
             Name = "VersionChecker",
-            ParameterType = typeof(global::PKVault.WebAPI.VersionChecker),
+            ParameterType = typeof(global::VersionChecker),
             Position = 13,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -274,7 +272,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         new()
         {
             Name = "Evolves",
-            ParameterType = typeof(global::System.Collections.Generic.Dictionary<ushort, global::PKVault.WebAPI.StaticEvolve>),
+            ParameterType = typeof(global::System.Collections.Generic.Dictionary<ushort, global::StaticEvolve>),
             Position = 14,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -290,21 +288,21 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.PkmVariantWarning> Create_PkmVariantWarning(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PkmVariantWarning> Create_PkmVariantWarning(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.WebAPI.PkmVariantWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.PkmVariantWarning> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PkmVariantWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PkmVariantWarning> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.WebAPI.PkmVariantWarning> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PkmVariantWarning> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.WebAPI.PkmVariantWarning((string)args[0]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::PkmVariantWarning((string)args[0]),
                 PropertyMetadataInitializer = _ => PkmVariantWarningPropInit(options),
                 ConstructorParameterMetadataInitializer = PkmVariantWarningCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.PkmVariantWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(string) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::PkmVariantWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(string) }, modifiers: null),
                 SerializeHandler = PkmVariantWarningSerializeHandler
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.WebAPI.PkmVariantWarning>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PkmVariantWarning>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 
@@ -321,9 +319,9 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.WebAPI.PkmVariantWarning),
+            DeclaringType = typeof(global::PkmVariantWarning),
             Converter = null,
-            Getter = static obj => ((global::PKVault.WebAPI.PkmVariantWarning)obj).PkmVariantId,
+            Getter = static obj => ((global::PkmVariantWarning)obj).PkmVariantId,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -331,7 +329,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "PkmVariantId",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.PkmVariantWarning).GetProperty("PkmVariantId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            AttributeProviderFactory = static () => typeof(global::PkmVariantWarning).GetProperty("PkmVariantId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
         };
 
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -341,7 +339,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         return properties;
     }
 
-    private void PkmVariantWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.WebAPI.PkmVariantWarning value)
+    private void PkmVariantWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PkmVariantWarning value)
     {
         if (value is null)
         {
@@ -368,21 +366,21 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.SaveChangedWarning> Create_SaveChangedWarning(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::SaveChangedWarning> Create_SaveChangedWarning(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.WebAPI.SaveChangedWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.SaveChangedWarning> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::SaveChangedWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::SaveChangedWarning> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.WebAPI.SaveChangedWarning> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::SaveChangedWarning> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.WebAPI.SaveChangedWarning((uint)args[0]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::SaveChangedWarning((uint)args[0]),
                 PropertyMetadataInitializer = _ => SaveChangedWarningPropInit(options),
                 ConstructorParameterMetadataInitializer = SaveChangedWarningCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.SaveChangedWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(uint) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::SaveChangedWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(uint) }, modifiers: null),
                 SerializeHandler = SaveChangedWarningSerializeHandler
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.WebAPI.SaveChangedWarning>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::SaveChangedWarning>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 
@@ -399,9 +397,9 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.WebAPI.SaveChangedWarning),
+            DeclaringType = typeof(global::SaveChangedWarning),
             Converter = null,
-            Getter = static obj => ((global::PKVault.WebAPI.SaveChangedWarning)obj).SaveId,
+            Getter = static obj => ((global::SaveChangedWarning)obj).SaveId,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -409,7 +407,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "SaveId",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.SaveChangedWarning).GetProperty("SaveId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(uint), global::System.Array.Empty<global::System.Type>(), null),
+            AttributeProviderFactory = static () => typeof(global::SaveChangedWarning).GetProperty("SaveId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(uint), global::System.Array.Empty<global::System.Type>(), null),
         };
 
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<uint>(options, info0);
@@ -417,7 +415,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         return properties;
     }
 
-    private void SaveChangedWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.WebAPI.SaveChangedWarning value)
+    private void SaveChangedWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::SaveChangedWarning value)
     {
         if (value is null)
         {
@@ -444,21 +442,21 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.SaveDuplicateWarning> Create_SaveDuplicateWarning(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::SaveDuplicateWarning> Create_SaveDuplicateWarning(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.WebAPI.SaveDuplicateWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.WebAPI.SaveDuplicateWarning> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::SaveDuplicateWarning>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::SaveDuplicateWarning> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.WebAPI.SaveDuplicateWarning> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::SaveDuplicateWarning> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.WebAPI.SaveDuplicateWarning((uint)args[0], (string[])args[1]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::SaveDuplicateWarning((uint)args[0], (string[])args[1]),
                 PropertyMetadataInitializer = _ => SaveDuplicateWarningPropInit(options),
                 ConstructorParameterMetadataInitializer = SaveDuplicateWarningCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.SaveDuplicateWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(uint), typeof(string[]) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::SaveDuplicateWarning).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, types: new global::System.Type[] { typeof(uint), typeof(string[]) }, modifiers: null),
                 SerializeHandler = SaveDuplicateWarningSerializeHandler
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.WebAPI.SaveDuplicateWarning>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::SaveDuplicateWarning>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 
@@ -475,9 +473,9 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.WebAPI.SaveDuplicateWarning),
+            DeclaringType = typeof(global::SaveDuplicateWarning),
             Converter = null,
-            Getter = static obj => ((global::PKVault.WebAPI.SaveDuplicateWarning)obj).SaveId,
+            Getter = static obj => ((global::SaveDuplicateWarning)obj).SaveId,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -485,7 +483,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "SaveId",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.SaveDuplicateWarning).GetProperty("SaveId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(uint), global::System.Array.Empty<global::System.Type>(), null),
+            AttributeProviderFactory = static () => typeof(global::SaveDuplicateWarning).GetProperty("SaveId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(uint), global::System.Array.Empty<global::System.Type>(), null),
         };
 
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<uint>(options, info0);
@@ -495,9 +493,9 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.WebAPI.SaveDuplicateWarning),
+            DeclaringType = typeof(global::SaveDuplicateWarning),
             Converter = null,
-            Getter = static obj => ((global::PKVault.WebAPI.SaveDuplicateWarning)obj).Paths,
+            Getter = static obj => ((global::SaveDuplicateWarning)obj).Paths,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -505,7 +503,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Paths",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.WebAPI.SaveDuplicateWarning).GetProperty("Paths", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string[]), global::System.Array.Empty<global::System.Type>(), null),
+            AttributeProviderFactory = static () => typeof(global::SaveDuplicateWarning).GetProperty("Paths", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string[]), global::System.Array.Empty<global::System.Type>(), null),
         };
 
         properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, info1);
@@ -515,7 +513,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         return properties;
     }
 
-    private void SaveDuplicateWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.WebAPI.SaveDuplicateWarning value)
+    private void SaveDuplicateWarningSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::SaveDuplicateWarning value)
     {
         if (value is null)
         {
@@ -526,7 +524,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
         writer.WriteStartObject();
         writer.WriteNumber(PropName_SaveId, value.SaveId);
         writer.WritePropertyName(PropName_Paths);
-        global::PKVault.WebAPI.RouteJsonContext.StringArraySerializeHandler(writer, value.Paths);
+        StringArraySerializeHandler(writer, value.Paths);
 
         writer.WriteEndObject();
     }

@@ -1,6 +1,3 @@
-using PKHeX.Backend.Controllers;
-using PKHeX.Backend.Models;
-using PKHeX.Backend.Extensions;
 using System.Text.Json.Serialization;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -9,8 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json;
 using System.Text.Json.Serialization.Metadata;
 
-namespace PKHeX.Backend.Serialization
-{
     public partial class RouteJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         /// <summary>
@@ -590,4 +585,3 @@ namespace PKHeX.Backend.Serialization
 
         }
     }
-}

@@ -12,8 +12,6 @@ using PKHeX.Core;
 
 #pragma warning disable IL2072 // Target parameter argument does not satisfy 'DynamicallyAccessedMembersAttribute' in call to target method. The return value of the source method does not have matching annotations.
 
-namespace PKVault.Backend.Apis
-{
     /// <summary>
     /// Source generated JsonSerializerContext implementation.
     /// </summary>
@@ -423,4 +421,3 @@ namespace PKVault.Backend.Apis
             return jsonTypeInfo;
         }
     }
-}

@@ -3,8 +3,6 @@
 #pragma warning disable CS8620 // Argument cannot be used for parameter due to differences in the nullability of reference types.
 #pragma warning disable CS8714 // The type cannot be used as type parameter in the generic type or method. Nullability of type argument doesn't match 'notnull' constraint.
 
-namespace PKVault.Backend.APIs
-{
     public partial class RouteJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext
     {
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKHeX.Core.InventoryItem> Create_InventoryItem(global::System.Text.Json.JsonSerializerOptions options)
@@ -491,7 +489,6 @@ namespace PKVault.Backend.APIs
             return jsonTypeInfo;
         }
     }
-}
 #pragma warning restore CS0618
 #pragma warning restore CS8618
 #pragma warning restore CS8620

@@ -1,8 +1,6 @@
-namespace PKVault.Backend.Core;
-
 public partial class StaticDataJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
 {
-    private void StaticGenerationSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.Backend.Core.StaticGeneration? value)
+    private void StaticGenerationSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::StaticGeneration? value)
     {
         // A null generation is written as a JSON null, so every serialize handler in this context
         // treats a null value the same way.
@@ -47,24 +45,24 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticItem> Create_StaticItem(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticItem> Create_StaticItem(global::System.Text.Json.JsonSerializerOptions options)
     {
         // If the options carry a runtime converter for StaticItem, that converter's type info is
         // used and all the generated metadata below is skipped. OriginatingResolver is still set
         // afterwards, so both paths report this context as their source.
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.Backend.Core.StaticItem>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticItem> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::StaticItem>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticItem> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.Backend.Core.StaticItem> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::StaticItem> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.Backend.Core.StaticItem((global::System.String)args[0], (global::System.String)args[1], (global::System.String)args[2]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::StaticItem((global::System.String)args[0], (global::System.String)args[1], (global::System.String)args[2]),
                 PropertyMetadataInitializer = _ => StaticItemPropInit(options),
                 ConstructorParameterMetadataInitializer = StaticItemCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItem).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.String), typeof(global::System.String), typeof(global::System.String)], modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::StaticItem).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.String), typeof(global::System.String), typeof(global::System.String)], modifiers: null),
                 SerializeHandler = StaticItemSerializeHandler,
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.Backend.Core.StaticItem>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::StaticItem>(options, objectInfo);
             // A null NumberHandling means this type inherits the setting from the options instead
             // of overriding it. By default numbers must be JSON numbers, not quoted strings.
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
@@ -86,9 +84,9 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticItem),
+            DeclaringType = typeof(global::StaticItem),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticItem)obj).Id,
+            Getter = static obj => ((global::StaticItem)obj).Id,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -96,7 +94,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Id",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItem).GetProperty("Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticItem).GetProperty("Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
         };
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info0);
         // With these flags set to false, a null Id read or written is rejected only when the
@@ -110,9 +108,9 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticItem),
+            DeclaringType = typeof(global::StaticItem),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticItem)obj).Name,
+            Getter = static obj => ((global::StaticItem)obj).Name,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -120,7 +118,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Name",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItem).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticItem).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
         };
         properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info1);
         properties[1].IsGetNullable = false;
@@ -131,9 +129,9 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticItem),
+            DeclaringType = typeof(global::StaticItem),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticItem)obj).Sprite,
+            Getter = static obj => ((global::StaticItem)obj).Sprite,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -141,7 +139,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Sprite",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItem).GetProperty("Sprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticItem).GetProperty("Sprite", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
         };
         properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info2);
         properties[2].IsGetNullable = false;
@@ -157,7 +155,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
     /// serialization. A property added to StaticItem appears in neither path until this context is
     /// regenerated.
     /// </summary>
-    private void StaticItemSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.Backend.Core.StaticItem? value)
+    private void StaticItemSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::StaticItem? value)
     {
         // A null item is written as a JSON null rather than skipped, so a null entry inside a list
         // or dictionary keeps its slot.
@@ -209,21 +207,21 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticItemsData> Create_StaticItemsData(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticItemsData> Create_StaticItemsData(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.Backend.Core.StaticItemsData>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticItemsData> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::StaticItemsData>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticItemsData> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.Backend.Core.StaticItemsData> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::StaticItemsData> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.Backend.Core.StaticItemsData((global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>)args[0], (global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>)args[1]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::StaticItemsData((global::System.Collections.Generic.List<global::StaticVersionsItems>)args[0], (global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>)args[1]),
                 PropertyMetadataInitializer = _ => StaticItemsDataPropInit(options),
                 ConstructorParameterMetadataInitializer = StaticItemsDataCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItemsData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>), typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>)], modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::StaticItemsData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Collections.Generic.List<global::StaticVersionsItems>), typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>)], modifiers: null),
                 SerializeHandler = StaticItemsDataSerializeHandler,
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.Backend.Core.StaticItemsData>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::StaticItemsData>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 
@@ -234,14 +232,14 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
     private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] StaticItemsDataPropInit(global::System.Text.Json.JsonSerializerOptions options)
     {
         var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
-        var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>>
+        var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.List<global::StaticVersionsItems>>
         {
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticItemsData),
+            DeclaringType = typeof(global::StaticItemsData),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticItemsData)obj).VersionItems,
+            Getter = static obj => ((global::StaticItemsData)obj).VersionItems,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -249,20 +247,20 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "VersionItems",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItemsData).GetProperty("VersionItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticItemsData).GetProperty("VersionItems", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Collections.Generic.List<global::StaticVersionsItems>), types: [], modifiers: null),
         };
-        properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>>(options, info0);
+        properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.List<global::StaticVersionsItems>>(options, info0);
         properties[0].IsGetNullable = false;
         properties[0].IsSetNullable = false;
 
-        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>>
+        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>>
         {
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticItemsData),
+            DeclaringType = typeof(global::StaticItemsData),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticItemsData)obj).Items,
+            Getter = static obj => ((global::StaticItemsData)obj).Items,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -270,16 +268,16 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Items",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticItemsData).GetProperty("Items", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticItemsData).GetProperty("Items", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>), types: [], modifiers: null),
         };
-        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>>(options, info1);
+        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>>(options, info1);
         properties[1].IsGetNullable = false;
         properties[1].IsSetNullable = false;
 
         return properties;
     }
 
-    private void StaticItemsDataSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.Backend.Core.StaticItemsData? value)
+    private void StaticItemsDataSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::StaticItemsData? value)
     {
         if (value is null)
         {
@@ -303,7 +301,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         new()
         {
             Name = "VersionItems",
-            ParameterType = typeof(global::System.Collections.Generic.List<global::PKVault.Backend.Core.StaticVersionsItems>),
+            ParameterType = typeof(global::System.Collections.Generic.List<global::StaticVersionsItems>),
             Position = 0,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -312,7 +310,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         new()
         {
             Name = "Items",
-            ParameterType = typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::PKVault.Backend.Core.StaticItem>),
+            ParameterType = typeof(global::System.Collections.Generic.Dictionary<global::System.String, global::StaticItem>),
             Position = 1,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -320,21 +318,21 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticMove> Create_StaticMove(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticMove> Create_StaticMove(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.Backend.Core.StaticMove>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticMove> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::StaticMove>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticMove> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.Backend.Core.StaticMove> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::StaticMove> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.Backend.Core.StaticMove((global::System.Int32)args[0], (global::System.String)args[1], (global::PKVault.Backend.Core.StaticMoveGeneration[])args[2]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::StaticMove((global::System.Int32)args[0], (global::System.String)args[1], (global::StaticMoveGeneration[])args[2]),
                 PropertyMetadataInitializer = _ => StaticMovePropInit(options),
                 ConstructorParameterMetadataInitializer = StaticMoveCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticMove).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Int32), typeof(global::System.String), typeof(global::PKVault.Backend.Core.StaticMoveGeneration[])], modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::StaticMove).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Int32), typeof(global::System.String), typeof(global::StaticMoveGeneration[])], modifiers: null),
                 SerializeHandler = StaticMoveSerializeHandler,
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.Backend.Core.StaticMove>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::StaticMove>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 
@@ -350,9 +348,9 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticMove),
+            DeclaringType = typeof(global::StaticMove),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticMove)obj).Id,
+            Getter = static obj => ((global::StaticMove)obj).Id,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -360,7 +358,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Id",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticMove).GetProperty("Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Int32), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticMove).GetProperty("Id", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Int32), types: [], modifiers: null),
         };
         // Id is an int here, so no nullability flags are set. A value type can never be null,
         // unlike the string Id of StaticItem.
@@ -371,9 +369,9 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticMove),
+            DeclaringType = typeof(global::StaticMove),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticMove)obj).Name,
+            Getter = static obj => ((global::StaticMove)obj).Name,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -381,20 +379,20 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "Name",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticMove).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticMove).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.String), types: [], modifiers: null),
         };
         properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info1);
         properties[1].IsGetNullable = false;
         properties[1].IsSetNullable = false;
 
-        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::PKVault.Backend.Core.StaticMoveGeneration[]>
+        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::StaticMoveGeneration[]>
         {
             IsProperty = true,
             IsPublic = true,
             IsVirtual = false,
-            DeclaringType = typeof(global::PKVault.Backend.Core.StaticMove),
+            DeclaringType = typeof(global::StaticMove),
             Converter = null,
-            Getter = static obj => ((global::PKVault.Backend.Core.StaticMove)obj).DataUntilGeneration,
+            Getter = static obj => ((global::StaticMove)obj).DataUntilGeneration,
             Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default(global::System.Text.Json.Serialization.JsonIgnoreCondition?),
             HasJsonInclude = false,
@@ -402,16 +400,16 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
             NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?),
             PropertyName = "DataUntilGeneration",
             JsonPropertyName = null,
-            AttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticMove).GetProperty("DataUntilGeneration", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::PKVault.Backend.Core.StaticMoveGeneration[]), types: [], modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::StaticMove).GetProperty("DataUntilGeneration", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::StaticMoveGeneration[]), types: [], modifiers: null),
         };
-        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::PKVault.Backend.Core.StaticMoveGeneration[]>(options, info2);
+        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::StaticMoveGeneration[]>(options, info2);
         properties[2].IsGetNullable = false;
         properties[2].IsSetNullable = false;
 
         return properties;
     }
 
-    private void StaticMoveSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::PKVault.Backend.Core.StaticMove? value)
+    private void StaticMoveSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::StaticMove? value)
     {
         if (value is null)
         {
@@ -452,7 +450,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         new()
         {
             Name = "DataUntilGeneration",
-            ParameterType = typeof(global::PKVault.Backend.Core.StaticMoveGeneration[]),
+            ParameterType = typeof(global::StaticMoveGeneration[]),
             Position = 2,
             HasDefaultValue = false,
             DefaultValue = null,
@@ -460,21 +458,21 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
         },
     };
 
-    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticMoveGeneration> Create_StaticMoveGeneration(global::System.Text.Json.JsonSerializerOptions options)
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticMoveGeneration> Create_StaticMoveGeneration(global::System.Text.Json.JsonSerializerOptions options)
     {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKVault.Backend.Core.StaticMoveGeneration>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::PKVault.Backend.Core.StaticMoveGeneration> jsonTypeInfo))
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::StaticMoveGeneration>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::StaticMoveGeneration> jsonTypeInfo))
         {
-            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::PKVault.Backend.Core.StaticMoveGeneration> objectInfo = new()
+            global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::StaticMoveGeneration> objectInfo = new()
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::PKVault.Backend.Core.StaticMoveGeneration((global::System.Byte)args[0], (global::System.Int32)args[1], (global::PKVault.Backend.Core.MoveCategory)args[2], (global::System.Int32?)args[3]),
+                ObjectWithParameterizedConstructorCreator = static args => new global::StaticMoveGeneration((global::System.Byte)args[0], (global::System.Int32)args[1], (global::BackEnd.Models.DTO.MoveCategory)args[2], (global::System.Int32?)args[3]),
                 PropertyMetadataInitializer = _ => StaticMoveGenerationPropInit(options),
                 ConstructorParameterMetadataInitializer = StaticMoveGenerationCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::PKVault.Backend.Core.StaticMoveGeneration).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Byte), typeof(global::System.Int32), typeof(global::PKVault.Backend.Core.MoveCategory), typeof(global::System.Int32?)], modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::StaticMoveGeneration).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, [typeof(global::System.Byte), typeof(global::System.Int32), typeof(global::BackEnd.Models.DTO.MoveCategory), typeof(global::System.Int32?)], modifiers: null),
                 SerializeHandler = StaticMoveGenerationSerializeHandler,
             };
 
-            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::PKVault.Backend.Core.StaticMoveGeneration>(options, objectInfo);
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::StaticMoveGeneration>(options, objectInfo);
             jsonTypeInfo.NumberHandling = default(global::System.Text.Json.Serialization.JsonNumberHandling?);
         }
 

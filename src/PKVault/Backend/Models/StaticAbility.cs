@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// An ability identified by numeric Id, paired with its display name.
 /// </summary>

@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// An item keyed by string Id, with display name and sprite reference.
 /// </summary>

@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// Version-grouped item lists plus a string-keyed lookup of item details.
 /// </summary>

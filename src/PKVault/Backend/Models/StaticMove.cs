@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// A move with per-generation data; each entry covers generations up to its UntilGeneration.
 /// </summary>

@@ -1,4 +1,4 @@
-namespace PKVault.Backend.Models;
+using BackEnd.Models.DTO;
 
 /// <summary>
 /// Move stats valid up to this generation; null Power means no fixed power value.

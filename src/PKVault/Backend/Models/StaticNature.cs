@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// A nature; null stat indexes mean it raises or lowers no stat.
 /// </summary>

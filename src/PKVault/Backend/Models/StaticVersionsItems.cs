@@ -1,5 +1,3 @@
-namespace PKVault.Backend.Models;
-
 /// <summary>
 /// Versions sharing one set of combo item entries, keyed by integer.
 /// </summary>

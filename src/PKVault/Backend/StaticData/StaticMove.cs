@@ -3,13 +3,6 @@ using PKHeX.Core;
 
 namespace PKVault.Backend.StaticData;
 
-[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
-[JsonSerializable(typeof(StaticSpritesheetsData))]
-[JsonSerializable(typeof(StaticOthersData))]
-[JsonSerializable(typeof(StaticEvolvesData))]
-[JsonSerializable(typeof(StaticSpeciesData))]
-public partial class StaticDataJsonContext : JsonSerializerContext;
-
 /// <summary>
 /// Serialized with camel-case names, so renaming a property changes the JSON key.
 /// </summary>

@@ -1,5 +1,4 @@
 using PKHeX.Core;
-using PKVault.Backend.Extensions;
 
 namespace PKVault.Backend.StaticData;
 

@@ -1,4 +1,5 @@
 using PKHeX.Core;
+using PKVault.Backend.Generators;
 
 namespace PKVault.WebAPI.Services;
 
