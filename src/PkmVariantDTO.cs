@@ -88,8 +88,8 @@ public record ImmutablePKM
 }
 
 /// <summary>
-/// A pkm variant as the API shows it: the pkm's values, where the variant is stored and what can be
-/// done with it.
+/// A pkm variant as the API shows it: the pkm's values (taken from Pkm through the record's copy
+/// constructor), where the variant is stored and what can be done with it.
 /// </summary>
 public record PkmVariantDTO(
     string Id,

@@ -14,6 +14,8 @@ public enum PKMLoadError {
 /// </summary>
 public class PKMLoadException : IOException {
     public readonly PKMLoadError Error;
+
+    public PKMLoadException(PKMLoadError error) => Error = error;
 }
 
 public enum LegacyPKMLoadError {
@@ -29,4 +31,6 @@ public enum LegacyPKMLoadError {
 /// </summary>
 public class LegacyPKMLoadException : IOException {
     public readonly LegacyPKMLoadError Error;
+
+    public LegacyPKMLoadException(LegacyPKMLoadError error) => Error = error;
 }
