@@ -1,5 +1,6 @@
 using System.Security.Cryptography;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using BackEnd;
 using BackEnd.Models.DTO;
 using PKHeX.Core;
@@ -94,8 +95,8 @@ public record ImmutablePKM
 public record PkmVariantDTO(
     string Id,
     byte Generation,
-    string SettingsLanguage,
-    ImmutablePKM Pkm,
+    [property: JsonIgnore] string SettingsLanguage,
+    [property: JsonIgnore] ImmutablePKM Pkm,
     int BoxId,
     int BoxSlot,
     bool IsMain,
@@ -105,8 +106,8 @@ public record PkmVariantDTO(
     bool IsFilePresent,
     string Filepath,
     string FilepathAbsolute,
-    VersionChecker VersionChecker,
-    Dictionary<ushort, StaticEvolve> Evolves
+    [property: JsonIgnore] VersionChecker VersionChecker,
+    [property: JsonIgnore] Dictionary<ushort, StaticEvolve> Evolves
 ) : ImmutablePKM(Pkm)
 {
     public bool IsDuplicate { get; init; }

@@ -503,13 +503,15 @@ public partial class RouteJsonContext
         {
             return Create_StaticMove(options);
         }
+        // PKM and PkmVariantDTO have only a fast-path handler, which serves the context's own options
+        // alone; with a host's options they are resolved by reflection.
         if (type == typeof(global::PKHeX.Core.PKM))
         {
-            return Create_PKM(options);
+            return options == Options ? Create_PKM(options) : s_reflectionResolver.GetTypeInfo(type, options);
         }
         if (type == typeof(global::PkmVariantDTO))
         {
-            return Create_PkmVariantDTO(options);
+            return options == Options ? Create_PkmVariantDTO(options) : s_reflectionResolver.GetTypeInfo(type, options);
         }
         if (type == typeof(global::SpriteInfo))
         {

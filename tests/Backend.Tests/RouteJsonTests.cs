@@ -162,6 +162,26 @@ public class RouteJsonTests
     }
 
     [Fact]
+    public void Writes_variants_and_pkm_through_a_host_s_options_by_reflection()
+    {
+        var web = new JsonSerializerOptions(JsonSerializerDefaults.Web);
+        web.TypeInfoResolverChain.Insert(0, RouteJsonContext.Default);
+        var variants = new List<PkmVariantDTO> { Variant(new PKM { Species = 25 }), Variant(new PKM { Species = 6 }) };
+
+        var written = JsonNode.Parse(JsonSerializer.Serialize(variants, web))!.AsArray();
+        var handlerKeys = JsonNode.Parse(Write(variants))!.AsArray()[0]!.AsObject().Select(pair => JsonNamingPolicy.CamelCase.ConvertName(pair.Key));
+        Assert.Equal(2, written.Count);
+        Assert.Equal(handlerKeys.Order(), written[0]!.AsObject().Select(pair => pair.Key).Order());
+        Assert.Equal(6, (int?)written[1]!["species"]);
+        foreach (var key in new[] { "pkm", "evolves", "versionChecker", "settingsLanguage" })
+        {
+            Assert.False(written[0]!.AsObject().ContainsKey(key), key);
+        }
+
+        Assert.Equal(150, (int?)JsonNode.Parse(JsonSerializer.Serialize(new PKM { Species = 150 }, web))!["species"]);
+    }
+
+    [Fact]
     public void Counts_the_warnings_of_the_three_lists()
     {
         Assert.Equal(0, new WarningsDTO([], [], []).WarningsCount);
