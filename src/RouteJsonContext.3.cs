@@ -524,22 +524,9 @@ public partial class RouteJsonContext
         return s_reflectionResolver.GetTypeInfo(type, options);
     }
 
-    private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
-    {
-        JsonConverter? converter = GetRuntimeConverterForType(typeof(TJsonMetadataType), options);
-        if (converter != null)
-        {
-            jsonTypeInfo = JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, converter);
-            return true;
-        }
-        jsonTypeInfo = null!;
-        return false;
-    }
-
-    private static JsonConverter? GetRuntimeConverterForType(global::System.Type type, JsonSerializerOptions options) =>
-        options.Converters.FirstOrDefault(converter => converter.CanConvert(type)) is { } converter
-            ? converter is JsonConverterFactory factory ? factory.CreateConverter(type, options) : converter
-            : null;
+    // The runtime-converter check is the same for every context: StaticDataJsonContext's serves.
+    private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo) =>
+        StaticDataJsonContext.TryGetTypeInfoForRuntimeCustomConverter(options, out jsonTypeInfo);
 
     private JsonTypeInfo<global::PKHeX.Core.PKM> Create_PKM(JsonSerializerOptions options)
     {

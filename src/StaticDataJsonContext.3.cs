@@ -527,7 +527,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
     /// converter, and the generated collection or value metadata and its fast-path handler are
     /// bypassed.
     /// </summary>
-    private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+    internal static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
     {
         JsonConverter? converter = GetRuntimeConverterForType(typeof(TJsonMetadataType), options);
         if (converter != null)
