@@ -528,12 +528,37 @@ public partial class RouteJsonContext
     private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo) =>
         StaticDataJsonContext.TryGetTypeInfoForRuntimeCustomConverter(options, out jsonTypeInfo);
 
+    private static readonly global::System.Reflection.MethodInfo s_reflectedPropertyInfo =
+        typeof(RouteJsonContext).GetMethod(nameof(ReflectedPropertyInfo), global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static)!;
+
+    // The properties of a handler-only type as reflection finds them, for the writes that its handler
+    // cannot serve: to a stream, or under options that it does not fit.
+    private static JsonPropertyInfo[] ReflectedPropInit(JsonSerializerOptions options, global::System.Type type) =>
+        [.. s_reflectionResolver.GetTypeInfo(type, options).Properties.Select(reflected =>
+            (JsonPropertyInfo)s_reflectedPropertyInfo.MakeGenericMethod(reflected.PropertyType).Invoke(null, [options, reflected])!)];
+
+    private static JsonPropertyInfo ReflectedPropertyInfo<T>(JsonSerializerOptions options, JsonPropertyInfo reflected)
+    {
+        var member = (global::System.Reflection.PropertyInfo)reflected.AttributeProvider!;
+        return JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<T>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            DeclaringType = reflected.DeclaringType,
+            PropertyName = reflected.Name,
+            JsonPropertyName = reflected.Name,
+            Getter = obj => (T)member.GetValue(obj)!,
+            IgnoreCondition = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<JsonIgnoreAttribute>(member)?.Condition,
+        });
+    }
+
     private JsonTypeInfo<global::PKHeX.Core.PKM> Create_PKM(JsonSerializerOptions options)
     {
         if (!TryGetTypeInfoForRuntimeCustomConverter<global::PKHeX.Core.PKM>(options, out JsonTypeInfo<global::PKHeX.Core.PKM> jsonTypeInfo))
         {
             var objectInfo = new JsonObjectInfoValues<global::PKHeX.Core.PKM>
             {
+                PropertyMetadataInitializer = _ => ReflectedPropInit(options, typeof(global::PKHeX.Core.PKM)),
                 SerializeHandler = PKMSerializeHandler,
             };
             jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::PKHeX.Core.PKM>(options, objectInfo);
@@ -549,6 +574,7 @@ public partial class RouteJsonContext
         {
             var objectInfo = new JsonObjectInfoValues<global::PkmVariantDTO>
             {
+                PropertyMetadataInitializer = _ => ReflectedPropInit(options, typeof(global::PkmVariantDTO)),
                 ConstructorParameterMetadataInitializer = PkmVariantDTOCtorParamInit,
                 SerializeHandler = PkmVariantDTOSerializeHandler,
             };

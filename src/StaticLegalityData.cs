@@ -18,6 +18,7 @@ public class StaticSpritesheetsData(Version? remoteVersion, byte[] spritesheet)
     /// <summary>
     /// Sprite positions in the sheet, by species key and by item key.
     /// </summary>
+    [JsonConstructor]
     public StaticSpritesheetsData(Dictionary<string, SpriteInfo> species, Dictionary<string, SpriteInfo> items) : this(null, Array.Empty<byte>())
     {
         Species = species;

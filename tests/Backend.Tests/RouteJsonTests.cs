@@ -80,6 +80,8 @@ public class RouteJsonTests
             + ""","Pokedexes":{"national":{"Name":"National","Species":{"25":25}}},"Ribbons":{"champion":{"Name":"Champion"}},"Languages":{"2":"English"}"""
             + ""","Spritesheets":{"RemoteVersion":null,"Spritesheet":"","Species":{"25":{"SheetName":"species","X":0,"Y":0,"Width":68,"Height":56}},"Items":{}},"EggSprite":"egg.png"}""",
             Write(data));
+        var read = (StaticDataDTO)JsonSerializer.Deserialize(Write(data), typeof(StaticDataDTO), RouteJsonContext.Default)!;
+        Assert.Equal(new SpriteInfo("species", 0, 0, 68, 56), read.Spritesheets.Species["25"]);
 
         Assert.Equal(new SpriteInfo("items", 1, 2, 3, 4),
             JsonSerializer.Deserialize("""{"SheetName":"items","X":1,"Y":2,"Width":3,"Height":4}""", typeof(SpriteInfo), RouteJsonContext.Default));
@@ -179,6 +181,20 @@ public class RouteJsonTests
         }
 
         Assert.Equal(150, (int?)JsonNode.Parse(JsonSerializer.Serialize(new PKM { Species = 150 }, web))!["species"]);
+    }
+
+    [Fact]
+    public async Task Writes_variants_and_pkm_to_a_stream_and_under_the_context_s_own_options()
+    {
+        var variants = new List<PkmVariantDTO> { Variant(new PKM { Species = 25 }), Variant(new PKM { Species = 6 }) };
+        var stream = new MemoryStream();
+        await JsonSerializer.SerializeAsync(stream, variants, typeof(List<PkmVariantDTO>), RouteJsonContext.Default);
+        var streamed = JsonNode.Parse(stream.ToArray())!.AsArray();
+        Assert.Equal(JsonNode.Parse(Write(variants))!.AsArray()[0]!.AsObject().Select(pair => pair.Key).Order(), streamed[0]!.AsObject().Select(pair => pair.Key).Order());
+        Assert.Equal(6, (int?)streamed[1]!["Species"]);
+
+        var indented = new RouteJsonContext(new JsonSerializerOptions { WriteIndented = true, Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
+        Assert.Equal(150, (int?)JsonNode.Parse(JsonSerializer.Serialize(new PKM { Species = 150 }, typeof(PKM), indented))!["Species"]);
     }
 
     [Fact]
