@@ -19,7 +19,7 @@ public record ImmutablePKM
     /// </summary>
     public string IdBase => $"{pkm.Species:D4}-{pkm.Form:D2}-{pkm.PID:X8}-{pkm.ID32:X8}";
     public GameVersion Version => pkm.Version;
-    public GameVersion ContextVersion => pkm.MaxGameID;
+    public GameVersion ContextVersion => Enum.GetValues<GameVersion>().LastOrDefault(version => version.GetContext() == pkm.Context);
     public EntityContext Context => pkm.Context;
     public uint PID => pkm.PID;
     public bool IsNicknamed => pkm.IsNicknamed;
@@ -37,9 +37,10 @@ public record ImmutablePKM
     public byte? TeraType => pkm.Context == EntityContext.Gen9 ? pkm.TeraType : null;
     public byte Level => pkm.CurrentLevel;
     public uint Exp => pkm.EXP;
-    public uint ExpToLevelUp => Level >= 100 ? 0 : Experience.GetEXP((byte)(Level + 1)) - Exp;
+    private byte Growth => pkm.PersonalInfo.EXPGrowth;
+    public uint ExpToLevelUp => Level >= 100 ? 0 : Experience.GetEXP((byte)(Level + 1), Growth) - Exp;
     public double LevelUpPercent => Level >= 100 ? 1
-        : (double)(Exp - Experience.GetEXP(Level)) / (Experience.GetEXP((byte)(Level + 1)) - Experience.GetEXP(Level));
+        : (double)(Exp - Experience.GetEXP(Level, Growth)) / (Experience.GetEXP((byte)(Level + 1), Growth) - Experience.GetEXP(Level, Growth));
     // An egg's friendship counts the cycles left before it hatches.
     public byte Friendship => IsEgg ? (byte)0 : pkm.CurrentFriendship;
     public byte EggHatchCount => IsEgg ? pkm.CurrentFriendship : (byte)0;
@@ -74,7 +75,7 @@ public record ImmutablePKM
     /// <summary>
     /// Changes whenever any value of the pkm changes.
     /// </summary>
-    public string DynamicChecksum => Convert.ToHexString(SHA256.HashData(JsonSerializer.SerializeToUtf8Bytes(pkm, typeof(PKM), RouteJsonContext.Default)), 0, 8);
+    public string DynamicChecksum => Convert.ToHexString(SHA256.HashData(JsonSerializer.SerializeToUtf8Bytes(pkm, JsonSerializerOptions.Default)), 0, 8);
     public int NicknameMaxLength => pkm.MaxStringLengthNickname;
     public LanguageID LanguageID => (LanguageID)pkm.Language;
     public ulong? HomeTracker => pkm.HomeTracker == 0 ? null : pkm.HomeTracker;

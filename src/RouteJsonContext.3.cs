@@ -289,6 +289,7 @@ public partial class RouteJsonContext
     private static readonly JsonEncodedText PropName_PartyStatsPresent = JsonEncodedText.Encode("PartyStatsPresent");
     private static readonly JsonEncodedText PropName_Paths = JsonEncodedText.Encode("Paths");
     private static readonly JsonEncodedText PropName_PersonalInfo = JsonEncodedText.Encode("PersonalInfo");
+    private static readonly JsonEncodedText PropName_EXPGrowth = JsonEncodedText.Encode("EXPGrowth");
     private static readonly JsonEncodedText PropName_PkmVariantId = JsonEncodedText.Encode("PkmVariantId");
     private static readonly JsonEncodedText PropName_PkmVariantWarnings = JsonEncodedText.Encode("PkmVariantWarnings");
     private static readonly JsonEncodedText PropName_Pokedexes = JsonEncodedText.Encode("Pokedexes");
@@ -503,8 +504,8 @@ public partial class RouteJsonContext
         {
             return Create_StaticMove(options);
         }
-        // PKM and PkmVariantDTO have only a fast-path handler, which serves the context's own options
-        // alone; with a host's options they are resolved by reflection.
+        // PKM and PkmVariantDTO have a fast-path handler and reflected properties for the context's own
+        // options; with a host's options they are resolved by reflection.
         if (type == typeof(global::PKHeX.Core.PKM))
         {
             return options == Options ? Create_PKM(options) : s_reflectionResolver.GetTypeInfo(type, options);
@@ -1027,6 +1028,7 @@ public partial class RouteJsonContext
         writer.WriteNumber(PropName_SPA, value.SPA);
         writer.WriteNumber(PropName_SPD, value.SPD);
         writer.WriteNumber(PropName_FormCount, value.FormCount);
+        writer.WriteNumber(PropName_EXPGrowth, value.EXPGrowth);
         writer.WriteNumber(PropName_Gender, value.Gender);
         writer.WriteBoolean(PropName_Genderless, value.Genderless);
         writer.WriteBoolean(PropName_OnlyFemale, value.OnlyFemale);

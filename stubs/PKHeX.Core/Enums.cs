@@ -112,18 +112,27 @@ public static class Experience
 {
     private const byte MaxLevel = 100;
 
-    public static uint GetEXP(byte level)
+    public static uint GetEXP(byte level, byte growth)
     {
         if (level <= 1)
             return 0;
-        uint l = Math.Min(level, MaxLevel);
-        return l * l * l;
+        long n = Math.Min(level, MaxLevel);
+        long cube = n * n * n;
+        return (uint)(growth switch
+        {
+            1 => n < 50 ? cube * (100 - n) / 50 : n < 68 ? cube * (150 - n) / 100 : n < 98 ? cube * ((1911 - 10 * n) / 3) / 500 : cube * (160 - n) / 100,
+            2 => n < 15 ? cube * ((n + 1) / 3 + 24) / 50 : n < 36 ? cube * (n + 14) / 50 : cube * (n / 2 + 32) / 50,
+            3 => 6 * cube / 5 - 15 * n * n + 100 * n - 140,
+            4 => 4 * cube / 5,
+            5 => 5 * cube / 4,
+            _ => cube,
+        });
     }
 
-    public static byte GetLevel(uint exp)
+    public static byte GetLevel(uint exp, byte growth)
     {
         byte level = 1;
-        while (level < MaxLevel && GetEXP((byte)(level + 1)) <= exp)
+        while (level < MaxLevel && GetEXP((byte)(level + 1), growth) <= exp)
             level++;
         return level;
     }

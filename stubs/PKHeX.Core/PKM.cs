@@ -121,9 +121,10 @@ public class PKM
 
     // Level and shininess.
     public byte Stat_Level => CurrentLevel;
-    public byte CurrentLevel => Experience.GetLevel(EXP);
+    public byte CurrentLevel => Experience.GetLevel(EXP, PersonalInfo.EXPGrowth);
     public uint ShinyXor => (PID >> 16) ^ (PID & 0xFFFF) ^ TID16 ^ SID16;
-    public bool IsShiny => ShinyXor < 16;
+    // Generations 1 and 2 read shininess from the DVs; up to generation 5 the xor must be under 8.
+    public bool IsShiny => Format <= 2 ? IV_DEF == 10 && IV_SPE == 10 && IV_SPA == 10 && (IV_ATK & 2) != 0 : ShinyXor < (Format <= 5 ? 8u : 16u);
     public uint TSV => (uint)(TID16 ^ SID16) >> 4;
     public uint PSV => ((PID >> 16) ^ (PID & 0xFFFF)) >> 4;
 
@@ -221,8 +222,10 @@ public class PKM
     public int MoveCount => Moves.Count(m => m != 0);
     public ushort[] RelearnMoves => [RelearnMove1, RelearnMove2, RelearnMove3, RelearnMove4];
     public int PIDAbility => (int)(PID & 1);
-    public int HPType => 15 * IVBits(0) / 63;
-    public int HPPower => 30 + 40 * IVBits(1) / 63;
+    // Generation 2 takes hidden power from the DVs, and from generation 6 on its power is always 60.
+    public int HPType => Format <= 2 ? (IV_ATK & 3) << 2 | (IV_DEF & 3) : 15 * IVBits(0) / 63;
+    public int HPPower => Format <= 2 ? (5 * (IV_SPA >> 3 | IV_SPE >> 3 << 1 | IV_DEF >> 3 << 2 | IV_ATK >> 3 << 3) + (IV_SPA & 3)) / 2 + 31
+        : Format >= 6 ? 60 : 30 + 40 * IVBits(1) / 63;
     public int PotentialRating => IVTotal <= 90 ? 0 : IVTotal <= 120 ? 1 : IVTotal <= 150 ? 2 : 3;
 
     // Origin.

@@ -15,6 +15,8 @@ public class PersonalInfo
     public int SPA { get; set; }
     public int SPD { get; set; }
     public byte FormCount { get; set; } = 1;
+    // Growth rate: 0 = medium fast, 1 = erratic, 2 = fluctuating, 3 = medium slow, 4 = fast, 5 = slow.
+    public byte EXPGrowth { get; set; }
 
     // Gender ratio: 0 = only male, 254 = only female, 255 = genderless, anything else = both.
     public byte Gender { get; set; }

@@ -91,7 +91,7 @@ public class RouteJsonTests
     [Fact]
     public void Derives_the_variant_values_from_its_pkm()
     {
-        var personal = new PersonalInfo { Type1 = 10, Type2 = 12, HP = 78, ATK = 84, DEF = 78, SPE = 100, SPA = 109, SPD = 85 };
+        var personal = new PersonalInfo { EXPGrowth = 3, Type1 = 10, Type2 = 12, HP = 78, ATK = 84, DEF = 78, SPE = 100, SPA = 109, SPD = 85 };
         var pkm = new PKM
         {
             Species = 6, Form = 1, Version = GameVersion.SL, EXP = 1100, PID = 0x00010002, TID16 = 0x0300, SID16 = 0x0400,
@@ -101,9 +101,10 @@ public class RouteJsonTests
         var json = WriteObject(Variant(pkm));
         Assert.Equal("0006-01-00010002-04000300", (string?)json["IdBase"]);
         Assert.Equal("4-12", (string?)json["BoxKey"]);
-        Assert.Equal(10, (int?)json["Level"]);
-        Assert.Equal(231, (int?)json["ExpToLevelUp"]);
-        Assert.Equal(100.0 / 331, (double?)json["LevelUpPercent"]);
+        Assert.Equal((int)GameVersion.VL, (int?)json["ContextVersion"]);
+        Assert.Equal(12, (int?)json["Level"]);
+        Assert.Equal(161, (int?)json["ExpToLevelUp"]);
+        Assert.Equal(127.0 / 288, (double?)json["LevelUpPercent"]);
         Assert.Equal("[10,12]", json["Types"]!.ToJsonString());
         Assert.Equal("[78,84,78,100,109,85]", json["BaseStats"]!.ToJsonString());
         Assert.Equal("[53,89,0,0]", json["Moves"]!.ToJsonString());
@@ -113,6 +114,8 @@ public class RouteJsonTests
         Assert.Equal(70, (int?)json["Friendship"]);
         Assert.Equal(0, (int?)json["EggHatchCount"]);
         Assert.Equal((int)MoveCategory.SPECIAL, (int?)json["HiddenPowerCategory"]);
+        Assert.Equal(60, (int?)json["HiddenPowerPower"]);
+        Assert.False((bool?)json["IsShiny"]);
         Assert.Equal("[1,0,2,0,3,0]", json["Markings"]!.ToJsonString());
         Assert.Equal("""{"champion":1}""", json["Ribbons"]!.ToJsonString());
         Assert.Equal(pkm.DisplaySID, (uint?)json["SID"]);
@@ -120,6 +123,8 @@ public class RouteJsonTests
 
         var before = (string?)json["DynamicChecksum"];
         pkm.EXP++;
+        Assert.NotEqual(before, before = (string?)WriteObject(Variant(pkm))["DynamicChecksum"]);
+        pkm.TeraType = 8;
         Assert.NotEqual(before, (string?)WriteObject(Variant(pkm))["DynamicChecksum"]);
 
         var egg = WriteObject(Variant(new PKM { Version = GameVersion.GD, IsEgg = true, CurrentFriendship = 20, IV_HP = 2, MetLevel = 5 }, generation: 2));
@@ -131,6 +136,8 @@ public class RouteJsonTests
         Assert.Null(egg["AlphaMove"]);
         Assert.Equal((int)MoveCategory.PHYSICAL, (int?)egg["HiddenPowerCategory"]);
         Assert.False((bool?)egg["CanCreateVariant"]);
+        Assert.False((bool?)egg["IsShiny"]);
+        Assert.False((bool?)WriteObject(Variant(new PKM { Version = GameVersion.E, PID = 10 }, generation: 3))["IsShiny"]);
     }
 
     [Fact]
