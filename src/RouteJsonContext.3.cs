@@ -134,6 +134,7 @@ public partial class RouteJsonContext
     private static readonly JsonEncodedText PropName_EV_SPE = JsonEncodedText.Encode("EV_SPE");
     private static readonly JsonEncodedText PropName_EVs = JsonEncodedText.Encode("EVs");
     private static readonly JsonEncodedText PropName_EXP = JsonEncodedText.Encode("EXP");
+    private static readonly JsonEncodedText PropName_EXPGrowth = JsonEncodedText.Encode("EXPGrowth");
     private static readonly JsonEncodedText PropName_EggDay = JsonEncodedText.Encode("EggDay");
     private static readonly JsonEncodedText PropName_EggHatchCount = JsonEncodedText.Encode("EggHatchCount");
     private static readonly JsonEncodedText PropName_EggLocation = JsonEncodedText.Encode("EggLocation");
@@ -289,7 +290,6 @@ public partial class RouteJsonContext
     private static readonly JsonEncodedText PropName_PartyStatsPresent = JsonEncodedText.Encode("PartyStatsPresent");
     private static readonly JsonEncodedText PropName_Paths = JsonEncodedText.Encode("Paths");
     private static readonly JsonEncodedText PropName_PersonalInfo = JsonEncodedText.Encode("PersonalInfo");
-    private static readonly JsonEncodedText PropName_EXPGrowth = JsonEncodedText.Encode("EXPGrowth");
     private static readonly JsonEncodedText PropName_PkmVariantId = JsonEncodedText.Encode("PkmVariantId");
     private static readonly JsonEncodedText PropName_PkmVariantWarnings = JsonEncodedText.Encode("PkmVariantWarnings");
     private static readonly JsonEncodedText PropName_Pokedexes = JsonEncodedText.Encode("Pokedexes");
