@@ -546,7 +546,7 @@ public partial class RouteJsonContext
             IsProperty = true,
             IsPublic = true,
             DeclaringType = reflected.DeclaringType,
-            PropertyName = reflected.Name,
+            PropertyName = member.Name,
             JsonPropertyName = reflected.Name,
             Getter = obj => (T)member.GetValue(obj)!,
             IgnoreCondition = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<JsonIgnoreAttribute>(member)?.Condition,
