@@ -9,7 +9,6 @@ public abstract class DataAction<I>
     /// </summary>
     public async Task<DataActionPayload> ExecuteWithPayload(I input, DataUpdateFlags flags)
     {
-        var payload = await Execute(input, flags);
-        return payload;
+        return await Execute(input, flags);
     }
 }

@@ -50,7 +50,7 @@ public class DetachPkmSaveAction : DataAction<DetachPkmSaveActionInput>
         {
             entity.AttachedSaveId = null;
             entity.AttachedSavePkmIdBase = null;
-            await _pkmVariantLoader.UpdateEntity(entity, (BoxDTO?)null);
+            await _pkmVariantLoader.UpdateEntity(entity, null);
         }
 
         // The PKM is read after the update, so the nickname reflects the detached entity.
