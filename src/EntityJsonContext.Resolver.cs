@@ -2,8 +2,8 @@ using System.Text.Json;
 using System.Text.Json.Serialization.Metadata;
 
 /// <summary>
-/// The frame of EntityContext: its roots have no generated metadata, so every type is resolved by
-/// reflection, with these options.
+/// The options, constructors and type-info resolver of EntityJsonContext: its roots have no
+/// generated metadata, so every type is resolved by reflection, with these options.
 /// </summary>
 public partial class EntityJsonContext : IJsonTypeInfoResolver
 {

@@ -3,8 +3,8 @@ using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 
 /// <summary>
-/// Completes the pieces of StaticDataJsonContext: its frame, the members the pieces use and nobody
-/// wrote, and the metadata of the types whose handlers nothing reached. Types that no piece covers
+/// StaticDataJsonContext's options, constructors and type-info resolver, the members its other partial
+/// files use, and the metadata that registers their handlers. Types that none of its files cover
 /// are resolved by reflection, with these options (camel-case names).
 /// </summary>
 public partial class StaticDataJsonContext
