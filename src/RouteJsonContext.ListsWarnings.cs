@@ -175,9 +175,7 @@ public partial class RouteJsonContext : global::System.Text.Json.Serialization.J
 
         for (int i = 0; i < value.Count; i++)
         {
-            // Utf8JsonWriter has no ushort overload, so each value is widened to uint. The
-            // conversion cannot lose range: 65535 is still written as 65535.
-            writer.WriteNumberValue((uint)value[i]);
+            writer.WriteNumberValue(value[i]);
         }
 
         writer.WriteEndArray();
