@@ -529,14 +529,14 @@ public partial class RouteJsonContext
     private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo) =>
         StaticDataJsonContext.TryGetTypeInfoForRuntimeCustomConverter(options, out jsonTypeInfo);
 
-    private static readonly global::System.Reflection.MethodInfo s_reflectedPropertyInfo =
+    private static readonly global::System.Reflection.MethodInfo s_reflectedPropertyInfoMethod =
         typeof(RouteJsonContext).GetMethod(nameof(ReflectedPropertyInfo), global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static)!;
 
     // The properties of a handler-only type as reflection finds them, for the writes that its handler
     // cannot serve: to a stream, or under options that it does not fit.
     private static JsonPropertyInfo[] ReflectedPropInit(JsonSerializerOptions options, global::System.Type type) =>
         [.. s_reflectionResolver.GetTypeInfo(type, options).Properties.Select(reflected =>
-            (JsonPropertyInfo)s_reflectedPropertyInfo.MakeGenericMethod(reflected.PropertyType).Invoke(null, [options, reflected])!)];
+            (JsonPropertyInfo)s_reflectedPropertyInfoMethod.MakeGenericMethod(reflected.PropertyType).Invoke(null, [options, reflected])!)];
 
     private static JsonPropertyInfo ReflectedPropertyInfo<T>(JsonSerializerOptions options, JsonPropertyInfo reflected)
     {
