@@ -22,7 +22,6 @@ using global::System.Text.Json.Serialization;
 [JsonSerializable(typeof(global::System.Collections.Generic.List<global::MoveItem>))]
 [JsonSerializable(typeof(global::System.Collections.Generic.List<global::BackupDTO>))]
 [JsonSerializable(typeof(global::DataDTO))]
-[JsonSerializable(typeof(global::SettingsDTO))]
 [JsonSerializable(typeof(global::StaticDataDTO))]
 [JsonSerializable(typeof(global::System.Collections.Generic.Dictionary<uint, global::SaveInfosDTO>))]
 [JsonSerializable(typeof(global::System.Collections.Generic.Dictionary<string, global::PkmLegalityDTO>))]
