@@ -16,8 +16,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 	/// </summary>
 	private static JsonPropertyInfo[] StaticSpritesheetsDataPropInit(JsonSerializerOptions options)
 	{
-		JsonPropertyInfo[] array = new JsonPropertyInfo[2];
-		JsonPropertyInfoValues<Dictionary<string, SpriteInfo>> values = new JsonPropertyInfoValues<Dictionary<string, SpriteInfo>>
+		JsonPropertyInfo[] properties = new JsonPropertyInfo[2];
+		JsonPropertyInfoValues<Dictionary<string, SpriteInfo>> info0 = new JsonPropertyInfoValues<Dictionary<string, SpriteInfo>>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -40,12 +40,12 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			JsonPropertyName = null,
 			AttributeProviderFactory = () => typeof(StaticSpritesheetsData).GetProperty("Species", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(Dictionary<string, SpriteInfo>), Type.EmptyTypes, null)
 		};
-		array[0] = JsonMetadataServices.CreatePropertyInfo(options, values);
+		properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
 		// Marking the getter non-nullable lets the serializer reject a null dictionary when
 		// nullable annotations are respected, rather than emitting null.
-		array[0].IsGetNullable = false;
-		array[0].IsSetNullable = false;
-		JsonPropertyInfoValues<Dictionary<string, SpriteInfo>> values2 = new JsonPropertyInfoValues<Dictionary<string, SpriteInfo>>
+		properties[0].IsGetNullable = false;
+		properties[0].IsSetNullable = false;
+		JsonPropertyInfoValues<Dictionary<string, SpriteInfo>> info1 = new JsonPropertyInfoValues<Dictionary<string, SpriteInfo>>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -65,10 +65,10 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			JsonPropertyName = null,
 			AttributeProviderFactory = () => typeof(StaticSpritesheetsData).GetProperty("Items", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(Dictionary<string, SpriteInfo>), Type.EmptyTypes, null)
 		};
-		array[1] = JsonMetadataServices.CreatePropertyInfo(options, values2);
-		array[1].IsGetNullable = false;
-		array[1].IsSetNullable = false;
-		return array;
+		properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
+		properties[1].IsGetNullable = false;
+		properties[1].IsSetNullable = false;
+		return properties;
 	}
 
 	/// <summary>
@@ -151,8 +151,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 
 	private static JsonPropertyInfo[] StaticStatPropInit(JsonSerializerOptions options)
 	{
-		JsonPropertyInfo[] array = new JsonPropertyInfo[2];
-		JsonPropertyInfoValues<int> values = new JsonPropertyInfoValues<int>
+		JsonPropertyInfo[] properties = new JsonPropertyInfo[2];
+		JsonPropertyInfoValues<int> info0 = new JsonPropertyInfoValues<int>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -173,8 +173,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			AttributeProviderFactory = () => typeof(StaticStat).GetProperty("Id", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Type.EmptyTypes, null)
 		};
 		// Id is an int, a value type, so unlike Name it needs no nullability flags.
-		array[0] = JsonMetadataServices.CreatePropertyInfo(options, values);
-		JsonPropertyInfoValues<string> values2 = new JsonPropertyInfoValues<string>
+		properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
+		JsonPropertyInfoValues<string> info1 = new JsonPropertyInfoValues<string>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -194,10 +194,10 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			JsonPropertyName = null,
 			AttributeProviderFactory = () => typeof(StaticStat).GetProperty("Name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Type.EmptyTypes, null)
 		};
-		array[1] = JsonMetadataServices.CreatePropertyInfo(options, values2);
-		array[1].IsGetNullable = false;
-		array[1].IsSetNullable = false;
-		return array;
+		properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
+		properties[1].IsGetNullable = false;
+		properties[1].IsSetNullable = false;
+		return properties;
 	}
 
 	private void StaticStatSerializeHandler(Utf8JsonWriter writer, StaticStat value)
@@ -274,8 +274,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 
 	private static JsonPropertyInfo[] StaticTypePropInit(JsonSerializerOptions options)
 	{
-		JsonPropertyInfo[] array = new JsonPropertyInfo[2];
-		JsonPropertyInfoValues<int> values = new JsonPropertyInfoValues<int>
+		JsonPropertyInfo[] properties = new JsonPropertyInfo[2];
+		JsonPropertyInfoValues<int> info0 = new JsonPropertyInfoValues<int>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -295,8 +295,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			JsonPropertyName = null,
 			AttributeProviderFactory = () => typeof(StaticType).GetProperty("Id", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Type.EmptyTypes, null)
 		};
-		array[0] = JsonMetadataServices.CreatePropertyInfo(options, values);
-		JsonPropertyInfoValues<string> values2 = new JsonPropertyInfoValues<string>
+		properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
+		JsonPropertyInfoValues<string> info1 = new JsonPropertyInfoValues<string>
 		{
 			IsProperty = true,
 			IsPublic = true,
@@ -316,10 +316,10 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 			JsonPropertyName = null,
 			AttributeProviderFactory = () => typeof(StaticType).GetProperty("Name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Type.EmptyTypes, null)
 		};
-		array[1] = JsonMetadataServices.CreatePropertyInfo(options, values2);
-		array[1].IsGetNullable = false;
-		array[1].IsSetNullable = false;
-		return array;
+		properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
+		properties[1].IsGetNullable = false;
+		properties[1].IsSetNullable = false;
+		return properties;
 	}
 
 	/// <summary>

@@ -18,8 +18,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
     {
         // The array size must equal the number of StaticVersion properties. Each index below holds
         // one property, in the same order as the serialize handler and the constructor parameters.
-        JsonPropertyInfo[] array = new JsonPropertyInfo[11];
-        JsonPropertyInfoValues<byte> info = new JsonPropertyInfoValues<byte>
+        JsonPropertyInfo[] properties = new JsonPropertyInfo[11];
+        JsonPropertyInfoValues<byte> info0 = new JsonPropertyInfoValues<byte>
         {
             IsProperty = true,
             IsPublic = true,
@@ -44,8 +44,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
         };
         // CreatePropertyInfo binds the property to these options, so converters and naming
         // policies from the options apply to it.
-        array[0] = JsonMetadataServices.CreatePropertyInfo<byte>(options, info);
-        JsonPropertyInfoValues<string> info2 = new JsonPropertyInfoValues<string>
+        properties[0] = JsonMetadataServices.CreatePropertyInfo<byte>(options, info0);
+        JsonPropertyInfoValues<string> info1 = new JsonPropertyInfoValues<string>
         {
             IsProperty = true,
             IsPublic = true,
@@ -65,12 +65,12 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Name", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        array[1] = JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
+        properties[1] = JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
         // Name is declared non-nullable. When the options respect nullable annotations, a null
         // Name fails serialization instead of being written as JSON null.
-        array[1].IsGetNullable = false;
-        array[1].IsSetNullable = false;
-        JsonPropertyInfoValues<PKHeX.Core.EntityContext> info3 = new JsonPropertyInfoValues<PKHeX.Core.EntityContext>
+        properties[1].IsGetNullable = false;
+        properties[1].IsSetNullable = false;
+        JsonPropertyInfoValues<PKHeX.Core.EntityContext> info2 = new JsonPropertyInfoValues<PKHeX.Core.EntityContext>
         {
             IsProperty = true,
             IsPublic = true,
@@ -90,8 +90,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(PKHeX.Core.EntityContext), Array.Empty<Type>(), null)
         };
-        array[2] = JsonMetadataServices.CreatePropertyInfo<PKHeX.Core.EntityContext>(options, info3);
-        JsonPropertyInfoValues<bool> info4 = new JsonPropertyInfoValues<bool>
+        properties[2] = JsonMetadataServices.CreatePropertyInfo<PKHeX.Core.EntityContext>(options, info2);
+        JsonPropertyInfoValues<bool> info3 = new JsonPropertyInfoValues<bool>
         {
             IsProperty = true,
             IsPublic = true,
@@ -111,8 +111,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("IsGameVersion", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(bool), Array.Empty<Type>(), null)
         };
-        array[3] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info4);
-        JsonPropertyInfoValues<IEnumerable<PKHeX.Core.GameVersion>> info5 = new JsonPropertyInfoValues<IEnumerable<PKHeX.Core.GameVersion>>
+        properties[3] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info3);
+        JsonPropertyInfoValues<IEnumerable<PKHeX.Core.GameVersion>> info4 = new JsonPropertyInfoValues<IEnumerable<PKHeX.Core.GameVersion>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -132,12 +132,12 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Children", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(IEnumerable<PKHeX.Core.GameVersion>), Array.Empty<Type>(), null)
         };
-        array[4] = JsonMetadataServices.CreatePropertyInfo<IEnumerable<PKHeX.Core.GameVersion>>(options, info5);
+        properties[4] = JsonMetadataServices.CreatePropertyInfo<IEnumerable<PKHeX.Core.GameVersion>>(options, info4);
         // Children is also non-nullable. The same annotation check applies to it, and to Region
         // and Pokedexes below.
-        array[4].IsGetNullable = false;
-        array[4].IsSetNullable = false;
-        JsonPropertyInfoValues<byte> info6 = new JsonPropertyInfoValues<byte>
+        properties[4].IsGetNullable = false;
+        properties[4].IsSetNullable = false;
+        JsonPropertyInfoValues<byte> info5 = new JsonPropertyInfoValues<byte>
         {
             IsProperty = true,
             IsPublic = true,
@@ -157,8 +157,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Generation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(byte), Array.Empty<Type>(), null)
         };
-        array[5] = JsonMetadataServices.CreatePropertyInfo<byte>(options, info6);
-        JsonPropertyInfoValues<string[]> info7 = new JsonPropertyInfoValues<string[]>
+        properties[5] = JsonMetadataServices.CreatePropertyInfo<byte>(options, info5);
+        JsonPropertyInfoValues<string[]> info6 = new JsonPropertyInfoValues<string[]>
         {
             IsProperty = true,
             IsPublic = true,
@@ -178,10 +178,10 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Region", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string[]), Array.Empty<Type>(), null)
         };
-        array[6] = JsonMetadataServices.CreatePropertyInfo<string[]>(options, info7);
-        array[6].IsGetNullable = false;
-        array[6].IsSetNullable = false;
-        JsonPropertyInfoValues<string[]> info8 = new JsonPropertyInfoValues<string[]>
+        properties[6] = JsonMetadataServices.CreatePropertyInfo<string[]>(options, info6);
+        properties[6].IsGetNullable = false;
+        properties[6].IsSetNullable = false;
+        JsonPropertyInfoValues<string[]> info7 = new JsonPropertyInfoValues<string[]>
         {
             IsProperty = true,
             IsPublic = true,
@@ -201,10 +201,10 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("Pokedexes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string[]), Array.Empty<Type>(), null)
         };
-        array[7] = JsonMetadataServices.CreatePropertyInfo<string[]>(options, info8);
-        array[7].IsGetNullable = false;
-        array[7].IsSetNullable = false;
-        JsonPropertyInfoValues<int> info9 = new JsonPropertyInfoValues<int>
+        properties[7] = JsonMetadataServices.CreatePropertyInfo<string[]>(options, info7);
+        properties[7].IsGetNullable = false;
+        properties[7].IsSetNullable = false;
+        JsonPropertyInfoValues<int> info8 = new JsonPropertyInfoValues<int>
         {
             IsProperty = true,
             IsPublic = true,
@@ -224,8 +224,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("MaxSpeciesId", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
         };
-        array[8] = JsonMetadataServices.CreatePropertyInfo<int>(options, info9);
-        JsonPropertyInfoValues<int> info10 = new JsonPropertyInfoValues<int>
+        properties[8] = JsonMetadataServices.CreatePropertyInfo<int>(options, info8);
+        JsonPropertyInfoValues<int> info9 = new JsonPropertyInfoValues<int>
         {
             IsProperty = true,
             IsPublic = true,
@@ -245,8 +245,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("MaxIV", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
         };
-        array[9] = JsonMetadataServices.CreatePropertyInfo<int>(options, info10);
-        JsonPropertyInfoValues<int> info11 = new JsonPropertyInfoValues<int>
+        properties[9] = JsonMetadataServices.CreatePropertyInfo<int>(options, info9);
+        JsonPropertyInfoValues<int> info10 = new JsonPropertyInfoValues<int>
         {
             IsProperty = true,
             IsPublic = true,
@@ -266,8 +266,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersion).GetProperty("MaxEV", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(int), Array.Empty<Type>(), null)
         };
-        array[10] = JsonMetadataServices.CreatePropertyInfo<int>(options, info11);
-        return array;
+        properties[10] = JsonMetadataServices.CreatePropertyInfo<int>(options, info10);
+        return properties;
     }
 
     /// <summary>
@@ -428,7 +428,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
         // handler below are skipped completely.
         if (!TryGetTypeInfoForRuntimeCustomConverter<StaticVersionsItems>(options, out var jsonTypeInfo))
         {
-            JsonObjectInfoValues<StaticVersionsItems> info = new JsonObjectInfoValues<StaticVersionsItems>
+            JsonObjectInfoValues<StaticVersionsItems> objectInfo = new JsonObjectInfoValues<StaticVersionsItems>
             {
                 ObjectCreator = null,
                 ObjectWithParameterizedConstructorCreator = (args) => new StaticVersionsItems((List<byte>)args[0], (Dictionary<int, string>)args[1]),
@@ -441,7 +441,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
                 }, null),
                 SerializeHandler = StaticVersionsItemsSerializeHandler
             };
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<StaticVersionsItems>(options, info);
+            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<StaticVersionsItems>(options, objectInfo);
             // A null value means no per-type setting, so the NumberHandling configured on the
             // options applies to this type.
             jsonTypeInfo.NumberHandling = null;
@@ -460,8 +460,8 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
     {
         // There are two slots, Versions at index 0 and ComboItems at index 1, matching the
         // constructor positions.
-        JsonPropertyInfo[] array = new JsonPropertyInfo[2];
-        JsonPropertyInfoValues<List<byte>> info = new JsonPropertyInfoValues<List<byte>>
+        JsonPropertyInfo[] properties = new JsonPropertyInfo[2];
+        JsonPropertyInfoValues<List<byte>> info0 = new JsonPropertyInfoValues<List<byte>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -481,11 +481,11 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersionsItems).GetProperty("Versions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(List<byte>), Array.Empty<Type>(), null)
         };
-        array[0] = JsonMetadataServices.CreatePropertyInfo<List<byte>>(options, info);
+        properties[0] = JsonMetadataServices.CreatePropertyInfo<List<byte>>(options, info0);
         // A null Versions list counts as invalid when nullable annotations are enforced.
-        array[0].IsGetNullable = false;
-        array[0].IsSetNullable = false;
-        JsonPropertyInfoValues<Dictionary<int, string>> info2 = new JsonPropertyInfoValues<Dictionary<int, string>>
+        properties[0].IsGetNullable = false;
+        properties[0].IsSetNullable = false;
+        JsonPropertyInfoValues<Dictionary<int, string>> info1 = new JsonPropertyInfoValues<Dictionary<int, string>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -505,11 +505,11 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
             JsonPropertyName = null,
             AttributeProviderFactory = () => typeof(StaticVersionsItems).GetProperty("ComboItems", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(Dictionary<int, string>), Array.Empty<Type>(), null)
         };
-        array[1] = JsonMetadataServices.CreatePropertyInfo<Dictionary<int, string>>(options, info2);
+        properties[1] = JsonMetadataServices.CreatePropertyInfo<Dictionary<int, string>>(options, info1);
         // A null ComboItems dictionary counts as invalid when nullable annotations are enforced.
-        array[1].IsGetNullable = false;
-        array[1].IsSetNullable = false;
-        return array;
+        properties[1].IsGetNullable = false;
+        properties[1].IsSetNullable = false;
+        return properties;
     }
 
     /// <summary>
