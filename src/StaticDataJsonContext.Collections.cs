@@ -289,8 +289,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
     {
         if (!TryGetTypeInfoForRuntimeCustomConverter<IEnumerable<GameVersion>>(options, out var jsonTypeInfo))
         {
-            // With no creator, this metadata can serialize but not deserialize an abstract
-            // IEnumerable.
+            // With no creator, reading an IEnumerable fills a List<GameVersion>.
             JsonCollectionInfoValues<IEnumerable<GameVersion>> objectInfo = new()
             {
                 ObjectCreator = null,

@@ -149,7 +149,7 @@ public partial class StaticDataJsonContext : global::System.Text.Json.Serializat
     }
 
     /// <summary>
-    /// This is the fast-path writer. It emits the fixed snake_case names held in the PropName_
+    /// This is the fast-path writer. It emits the fixed camel-case names held in the PropName_
     /// fields, always in the order id, name, sprite. It is used only when the runtime options match
     /// the ones this context was generated with. Otherwise the property metadata above drives
     /// serialization. A property added to StaticItem appears in neither path until this context is
