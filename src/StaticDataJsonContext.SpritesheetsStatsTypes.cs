@@ -79,7 +79,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 	{
 		// A null record is written as a JSON null rather than an empty object, so callers can tell
 		// a missing record from one with empty dictionaries.
-		if ((object)value == null)
+		if (value is null)
 		{
 			writer.WriteNullValue();
 			return;
@@ -202,7 +202,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 
 	private void StaticStatSerializeHandler(Utf8JsonWriter writer, StaticStat value)
 	{
-		if ((object)value == null)
+		if (value is null)
 		{
 			writer.WriteNullValue();
 			return;
@@ -328,7 +328,7 @@ public partial class StaticDataJsonContext : JsonSerializerContext, IJsonTypeInf
 	/// </summary>
 	private void StaticTypeSerializeHandler(Utf8JsonWriter writer, StaticType value)
 	{
-		if ((object)value == null)
+		if (value is null)
 		{
 			writer.WriteNullValue();
 			return;
