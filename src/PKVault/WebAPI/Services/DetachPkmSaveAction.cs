@@ -58,11 +58,11 @@ public class DetachPkmSaveAction : DataAction<DetachPkmSaveActionInput>
         var pkmName = pkm.Nickname;
         // With no attached save, 0 is looked up instead; if that gives no loaders, the version is
         // null.
-        var saveData = _savesLoadersService.GetLoaders(oldSaveId ?? 0);
+        var saveLoaders = _savesLoadersService.GetLoaders(oldSaveId ?? 0);
 
         return new DataActionPayload(
             DataActionType.DETACH_PKM_SAVE,
-            [saveData?.Save.Version, pkmName]
+            [saveLoaders?.Save.Version, pkmName]
         );
     }
 }
